@@ -148,9 +148,9 @@ namespace LedControl
                         // 13 - 7 - 2) gives "COM5". A name with an earlier "(" yields more text
                         // than the port name.
                         string com = name.Substring(index + 1, name.Length - index - 2);
-                        string Manufacturer = ret.Properties["Manufacturer"].Value.ToString();
-                        string PNPClass = ret.Properties["PNPClass"].Value.ToString();
-                        string deviceId = ret.Properties["PNPDeviceID"].Value.ToString();
+                        string Manufacturer = ret.Properties["Manufacturer"].Value?.ToString();
+                        string PNPClass = ret.Properties["PNPClass"].Value?.ToString();
+                        string deviceId = ret.Properties["PNPDeviceID"].Value?.ToString();
 
                         // Only ports whose class is "Ports" and whose manufacturer string matches
                         // exactly are candidates. Other serial devices are ignored.

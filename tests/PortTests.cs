@@ -32,6 +32,7 @@ namespace LedControl.Tests
                 "USB-SERIAL CH340 (COM1)\twch.cn\tUSB\tUSB\\VID_1A86&PID_7523\\5&2B5A2E1&0&3",
                 "Communications Port (COM2)\t(Standard port types)\tPorts\tACPI\\PNP0501\\3",
                 string.Format(CH340, "COM5", 5),
+                "Bluetooth link (COM4)",
             };
             WriteDevices(others.Concat(new[] { string.Format(CH340, "COM3", 3), string.Format(CH340, "COM7", 7) }).ToArray());
             using (var form = Start())
