@@ -232,18 +232,25 @@ namespace LedControl
                 if (sp.IsOpen)
                 {
                     //send msg
-                    for (int i = 0; i < senddata.Length; i++)           //发送数据包中的每个字节
+                    try
                     {
-                        // Sends the frame one byte per Write, with a pause before each byte. Only
-                        // obuf[0] goes out on the wire.
-                        obuf[0] = senddata[i];
-                        // delayUs takes milliseconds, so this is 5 ms per byte. A 5-byte frame
-                        // blocks the UI thread for at least 25 ms.
-                        delayUs(5);
-                        sp.Write(obuf, 0, 1);                   //SerialPort.Write(Byte[], Int32, Int32) -- 将指定数量的字节（从指定的偏移量开始）写入 SerialPort。
+                        for (int i = 0; i < senddata.Length; i++)           //发送数据包中的每个字节
+                        {
+                            // Sends the frame one byte per Write, with a pause before each byte. Only
+                            // obuf[0] goes out on the wire.
+                            obuf[0] = senddata[i];
+                            // delayUs takes milliseconds, so this is 5 ms per byte. A 5-byte frame
+                            // blocks the UI thread for at least 25 ms.
+                            delayUs(5);
+                            sp.Write(obuf, 0, 1);                   //SerialPort.Write(Byte[], Int32, Int32) -- 将指定数量的字节（从指定的偏移量开始）写入 SerialPort。
 
+                        }
                     }
-                    sp.Close();     //SerialPort.Close() -- 关闭端口连接，将 SerialPort.IsOpen 属性设置为 false，并释放内部 Stream 对象。
+                    finally
+                    {
+                        // Closed even when a write fails, e.g. the device is unplugged mid-frame.
+                        sp.Close();     //SerialPort.Close() -- 关闭端口连接，将 SerialPort.IsOpen 属性设置为 false，并释放内部 Stream 对象。
+                    }
                 }
             }
         }

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using static LedControl.Tests.Driver;
@@ -60,6 +62,15 @@ namespace LedControl.Tests
                 Click(form, "pictureBox_BrightnessSub");
                 Assert.Equal(new[] { "FA 01 03 03 01", "FA 03 03 03 03", "FA 03 03 02 02", "FA 03 04 02 03" },
                     Enumerable.Range(0, 4).Select(i => controller.NextFrame()));
+
+                // Unplugged during a frame: the write fails, and the port is closed all the same.
+                var port = (SerialPort)Field(form, "sp");
+                var unplug = new Thread(() => { while (!port.IsOpen) { } controller.Dispose(); });
+                unplug.Start();
+                Assert.ThrowsAny<Exception>(() => Click(form, "pictureBox_HuXi"));
+                unplug.Join();
+                Assert.False(port.IsOpen);
+                Click(form, "pictureBox_CaiHong");
             }
         }
 
@@ -127,7 +138,11 @@ namespace LedControl.Tests
 
             public void Dispose()
             {
-                process.Kill();
+                if (!process.HasExited)
+                {
+                    process.Kill();
+                    process.WaitForExit();
+                }
             }
         }
     }
