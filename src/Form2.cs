@@ -134,9 +134,9 @@ namespace LedControl
             {
                 
                 ManagementObjectCollection rets = searcher.Get();
-                // Reset before the scan, so after an unplug with no matching device left, portName
-                // is empty and sends stop.
-                portName = string.Empty;
+                // Found into a local and set once after the scan, so a send never reads a half-done
+                // scan; after an unplug with no matching device left, portName is empty and sends stop.
+                string foundPort = string.Empty;
                 foreach (var ret in rets)
                 {
                     if (ret.Properties["Name"].Value != null)
@@ -160,13 +160,14 @@ namespace LedControl
                             // ports qualify, the last one enumerated wins.
                             if (deviceId.Substring(deviceId.Length - 1) == "3" || deviceId.Substring(deviceId.Length - 1) == "7")
                             {
-                                portName = com;
+                                foundPort = com;
                             }
 
                         }
 
                     }
                 }
+                portName = foundPort;
             }
         }
 
