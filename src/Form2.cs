@@ -389,11 +389,12 @@ namespace LedControl
             hRgn = Win32.CreateRoundRectRgn(0, 0, form.Width + 1, form.Height + 1, rgnRadius, rgnRadius);
 
             //第三个参数如果指定为TRUE,系统会在设置完窗口区域后重绘窗口  
-            Win32.SetWindowRgn(form.Handle, hRgn, true);
-
             // The region is built once from the size at load, so a later size change keeps the old
-            // rounded outline.
-            Win32.DeleteObject(hRgn);
+            // rounded outline. Once set, the system owns it; only a region that was not set is deleted.
+            if (Win32.SetWindowRgn(form.Handle, hRgn, true) == 0)
+            {
+                Win32.DeleteObject(hRgn);
+            }
         }
         #endregion UI界面操作函数
 
