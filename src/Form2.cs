@@ -119,6 +119,7 @@ namespace LedControl
             ProcessStartInfo psi = new ProcessStartInfo(runFilePath, strSplitFlag);
             p.StartInfo = psi;
             p.Start();
+            p.Dispose();
             return true;
         }
 
