@@ -904,7 +904,7 @@ namespace LedControl
         private void pictureBox_SpeedSub_Click_1(object sender, EventArgs e)
         {
             //关灯状态无法调，开灯状态或者模式可调
-            if (CurrentSpeed > 1 && (CurrentLedMode != 4))
+            if (CurrentSpeed > SpeedMin && (CurrentLedMode != 4))
             {
                 //控制进度条视觉效果
                 CurrentSpeed = CurrentSpeed - 1;
@@ -922,7 +922,7 @@ namespace LedControl
         private void pictureBox_SpeedAdd_Click(object sender, EventArgs e)
         {
             //关灯状态无法调，开灯状态或者模式可调
-            if (CurrentSpeed < 5 && (CurrentLedMode != 4))
+            if (CurrentSpeed < SpeedMax && (CurrentLedMode != 4))
             {
                 //控制进度条视觉效果
                 CurrentSpeed = CurrentSpeed + 1;
@@ -941,7 +941,7 @@ namespace LedControl
         private void pictureBox_BrightnessSub_Click(object sender, EventArgs e)
         {
             //关灯状态无法调，开灯状态或者模式可调
-            if (CurrentBrightness > 1 && (CurrentLedMode != 4))
+            if (CurrentBrightness > BrightnessMin && (CurrentLedMode != 4))
             {
                 //控制进度条视觉效果
                 CurrentBrightness = CurrentBrightness - 1;
@@ -959,7 +959,7 @@ namespace LedControl
         private void pictureBox_BrightnessAdd_Click(object sender, EventArgs e)
         {
             //关灯状态无法调，开灯状态或者模式可调
-            if (CurrentBrightness < 5 && (CurrentLedMode != 4))
+            if (CurrentBrightness < BrightnessMax && (CurrentLedMode != 4))
             {
                 //控制进度条视觉效果
                 CurrentBrightness = CurrentBrightness + 1;
