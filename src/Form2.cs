@@ -241,9 +241,8 @@ namespace LedControl
                             // Sends the frame one byte per Write, with a pause before each byte. Only
                             // obuf[0] goes out on the wire.
                             obuf[0] = senddata[i];
-                            // delayUs takes milliseconds, so this is 5 ms per byte. A 5-byte frame
-                            // blocks the UI thread for at least 25 ms.
-                            delayUs(5);
+                            // 5 ms per byte, so a 5-byte frame blocks the UI thread for at least 25 ms.
+                            delayMs(5);
                             sp.Write(obuf, 0, 1);                   //SerialPort.Write(Byte[], Int32, Int32) -- 将指定数量的字节（从指定的偏移量开始）写入 SerialPort。
 
                         }
@@ -260,7 +259,7 @@ namespace LedControl
         #endregion 发送串口指令
         #region 系统延时函数
         //延时函数参数的单位为ms
-        private double delayUs(double time)
+        private double delayMs(double time)
         {
             // Busy-waits on a Stopwatch instead of sleeping, so the calling thread keeps one core
             // busy for the whole delay. The return value is the real elapsed time in ms, which is
