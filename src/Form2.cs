@@ -217,10 +217,9 @@ namespace LedControl
             {
                 sum += senddata[i];
             }
-            byte uart_high = (byte)sum;
             // Writes into the caller's array, so arrSerialData[4] always holds the checksum of the
             // last frame sent. Any edit to bytes 0 to 3 must go through here again before sending.
-            senddata[senddata.Length - 1] = uart_high;
+            senddata[senddata.Length - 1] = (byte)sum;
 
 
             // With no matching port found, the whole send is skipped without any error, so the UI
