@@ -91,10 +91,10 @@ namespace LedControl
             InitializeComponent();
             // BaseDirectory ends with a path separator, so plain concatenation gives a full path.
             // The process is started and not waited on.
-            string strNeedSend = AppDomain.CurrentDomain.BaseDirectory + "SeedUpdateClient.exe";
-            if (System.IO.File.Exists(strNeedSend))
+            string strUpdateClientPath = AppDomain.CurrentDomain.BaseDirectory + "SeedUpdateClient.exe";
+            if (System.IO.File.Exists(strUpdateClientPath))
             {
-                StartProcess(strNeedSend, "");
+                StartProcess(strUpdateClientPath, "");
             }
         }
         /// <summary>
@@ -108,15 +108,15 @@ namespace LedControl
             // Arguments are joined with single spaces and not quoted, so an argument containing a
             // space arrives split. With one empty argument the result is an empty command line.
             // Start exceptions propagate; true is returned whenever Start returns.
-            string strSplitFlag = "";
+            string strArguments = "";
             // 启动调用程序时所可能用到的参数，以空格分隔
             foreach (string arg in args)
             {
-                strSplitFlag += arg + " ";
+                strArguments += arg + " ";
             }
-            strSplitFlag = strSplitFlag.Trim();
+            strArguments = strArguments.Trim();
             Process p = new Process();                      //Process类提供对进程的访问，并使您能够启动和停止某一本机进程
-            ProcessStartInfo psi = new ProcessStartInfo(runFilePath, strSplitFlag);
+            ProcessStartInfo psi = new ProcessStartInfo(runFilePath, strArguments);
             p.StartInfo = psi;
             p.Start();
             p.Dispose();
