@@ -382,10 +382,8 @@ namespace LedControl
             //该函数用于创建圆角效果
             //这个函数创建一个圆角矩形区域.这个区域被下列坐标所限定，其形状由一个椭圆的宽度和高度所决定。
 
-            int hRgn = 0;
-
             // form.Width + 1 是为了绘制后面两条边  
-            hRgn = Win32.CreateRoundRectRgn(0, 0, form.Width + 1, form.Height + 1, rgnRadius, rgnRadius);
+            int hRgn = Win32.CreateRoundRectRgn(0, 0, form.Width + 1, form.Height + 1, rgnRadius, rgnRadius);
 
             //第三个参数如果指定为TRUE,系统会在设置完窗口区域后重绘窗口  
             // The region is built once from the size at load, so a later size change keeps the old
